@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 
@@ -46,6 +47,69 @@ namespace EarlyMath.Tests
                 Assert.Equal("1 2 3 4 5 6 7 8 9 10", Option(form, true).Text);
                 Assert.NotEqual(Option(form, true).Text, Option(form, false).Text);
                 Assert.False(form.Controls["btnNext"].Enabled);
+            }
+        }
+
+        [Fact]
+        public void SubmitJudgesTheChoice()
+        {
+            using (Form1 form = Shown())
+            {
+                Click(form, "btnSubmit");
+                Assert.Equal("Please select an option.", Text(form, "lblFeedback"));
+                Assert.False(form.Controls["btnNext"].Enabled);
+                Assert.True(form.Controls["btnSubmit"].Enabled);
+
+                Option(form, true).Checked = true;
+                Click(form, "btnSubmit");
+                Assert.Equal("Correct! That is one way we count.", Text(form, "lblFeedback"));
+                Assert.False(form.Controls["btnSubmit"].Enabled);
+                Assert.True(form.Controls["btnNext"].Enabled);
+            }
+
+            using (Form1 form = Shown())
+            {
+                int[] wrong = Numbers(Option(form, false).Text);
+                int hint = wrong.Where((number, i) => number != i + 1 && global::System.Math.Abs(number - (i + 1)) < 3).First();
+                Option(form, false).Checked = true;
+                Click(form, "btnSubmit");
+                Assert.Equal("Incorrect! This order misses some numbers.", Text(form, "lblFeedback"));
+                Assert.Equal("Hint: Look at the number: " + hint + ".", Text(form, "lblHint"));
+            }
+        }
+
+        [Fact]
+        public void NextCountsFurtherAndEndsWithTheScore()
+        {
+            using (Form1 form = Shown())
+            {
+                for (int k = 1; k <= 7; k++)
+                {
+                    Assert.Equal("Which of the following sets of numbers counts correctly from 1 to " + (10 + 2 * (k - 1)) + "?", Text(form, "lblQuestion"));
+                    Assert.Equal("", Text(form, "lblFeedback"));
+                    Assert.Equal("", Text(form, "lblHint"));
+                    Assert.False(Option(form, true).Checked || Option(form, false).Checked);
+                    Option(form, k % 2 == 1).Checked = true;
+                    Click(form, "btnSubmit");
+                    Click(form, "btnNext");
+                }
+
+                Assert.Equal("Quiz completed! Your score: 4 out of 7 (57%).", Text(form, "lblFeedback"));
+                Assert.False(form.Controls["btnSubmit"].Enabled);
+                Assert.False(form.Controls["btnNext"].Enabled);
+            }
+        }
+
+        [Fact]
+        public void CompareListsFindsASmallSkip()
+        {
+            using (Form1 form = new Form1())
+            {
+                List<int> count = new List<int> { 1, 2, 3, 4, 5 };
+                Assert.True(form.CompareLists(new List<int>(count), count));
+                Assert.False(form.CompareLists(new List<int> { 1, 2, 3, 4 }, count));
+                Assert.False(form.CompareLists(new List<int> { 1, 3, 2, 4, 5 }, count));
+                Assert.True(form.CompareLists(new List<int> { 1, 5, 3, 4, 2 }, count));
             }
         }
     }
