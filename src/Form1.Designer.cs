@@ -67,18 +67,16 @@ namespace EarlyMath
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler EventHandler = new global::System.EventHandler(this.btnSubmit_Click);
-                global::System.Windows.Forms.Button temp = _btnSubmit;
-                if (temp != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.btnSubmit_Click);
+                if (_btnSubmit != null)
                 {
-                    temp.Click -= EventHandler;
+                    _btnSubmit.Click -= handler;
                 }
 
                 _btnSubmit = value;
-                temp = _btnSubmit;
-                if (temp != null)
+                if (_btnSubmit != null)
                 {
-                    temp.Click += EventHandler;
+                    _btnSubmit.Click += handler;
                 }
             }
         }
@@ -111,18 +109,16 @@ namespace EarlyMath
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler EventHandler = new global::System.EventHandler(this.btnNext_Click);
-                global::System.Windows.Forms.Button temp = _btnNext;
-                if (temp != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.btnNext_Click);
+                if (_btnNext != null)
                 {
-                    temp.Click -= EventHandler;
+                    _btnNext.Click -= handler;
                 }
 
                 _btnNext = value;
-                temp = _btnNext;
-                if (temp != null)
+                if (_btnNext != null)
                 {
-                    temp.Click += EventHandler;
+                    _btnNext.Click += handler;
                 }
             }
         }
@@ -208,8 +204,7 @@ namespace EarlyMath
 
             // Create a list to store sequential 1 to N
             List<int> range = new List<int>();
-            int limit = n;
-            for (int i = 1; i <= limit; i++)
+            for (int i = 1; i <= n; i++)
             {
                 range.Add(i);
             }
