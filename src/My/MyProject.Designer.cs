@@ -4,7 +4,6 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -71,7 +70,7 @@ namespace EarlyMath.My
             [EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden()]
             public override bool Equals(object o)
             {
-                return base.Equals(RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden()]
@@ -152,7 +151,7 @@ namespace EarlyMath.My
             [EditorBrowsable(EditorBrowsableState.Never)]
             public override bool Equals(object o)
             {
-                return base.Equals(RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
