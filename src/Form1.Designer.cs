@@ -256,8 +256,7 @@ namespace EarlyMath
 
             }
             // Repeat until they differ by a small skip
-            while 
-                (CompareLists(numbers, range));
+            while (CompareLists(numbers, range));
 
             // Convert the list to a space separated string
             return string.Join(" ", numbers);
@@ -277,13 +276,13 @@ namespace EarlyMath
             {
                 // Check for differences and small skips
                 if (list1[i] != list2[i] && Math.Abs(list1[i] - list2[i]) < 3)
-                    {
+                {
                     hintNumber = list1[i];
                     return false;
                 }
             }
 
-        return true;
+            return true;
         }
 
         private void btnSubmit_Click(object sender, global::System.EventArgs e)
