@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Microsoft.VisualBasic;
 
 namespace EarlyMath
@@ -170,7 +171,7 @@ namespace EarlyMath
             int n = 10 + currentQuestionIndex * 2;
 
             // Generate the correct answer using a sequential range
-            string correctAnswer = string.Join(" ", System.Linq.Enumerable.Range(1, n));
+            string correctAnswer = string.Join(" ", Enumerable.Range(1, n));
 
             // Generate an incorrect answer
             string incorrectAnswer = GenerateIncorrectAnswer(n);
@@ -180,7 +181,7 @@ namespace EarlyMath
 
             // Shuffle and assign options to radio buttons
             string[] options = new string[] { correctAnswer, incorrectAnswer };
-            options = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.OrderBy(options, x => random.Next()));
+            options = options.OrderBy(x => random.Next()).ToArray();
 
             rbOption1.Text = options[0];
             rbOption2.Text = options[1];
@@ -289,7 +290,7 @@ namespace EarlyMath
         {
             // Generate the correct answer using a sequential range
             int n = 10 + currentQuestionIndex * 2;
-            string correctAnswer = string.Join(" ", System.Linq.Enumerable.Range(1, n));
+            string correctAnswer = string.Join(" ", Enumerable.Range(1, n));
 
             // Compare with the selected option
             if (rbOption1.Checked)
